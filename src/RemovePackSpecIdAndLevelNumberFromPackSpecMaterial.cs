@@ -9,6 +9,7 @@
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Migrations.SqlServer.Data.Migrator;
 using Shared.Data.DbContexts;
 
