@@ -12,5 +12,23 @@ namespace Migrations.SqlServer.Data.Migrations
     [Migration("20250421140902_AddReceivesEggsToLocation")]
     public partial class AddReceivesEggsToLocation : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<bool>(
+                name: "ReceivesEggs",
+                table: "locations",
+                type: "bit",
+                nullable: false,
+                defaultValue: false);
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "ReceivesEggs",
+                table: "locations");
+        }
     }
 }

@@ -14,5 +14,30 @@ namespace Migrations.SqlServer.Data.Migrations
     [Migration("20250530041017_MakeStockMovementTypeNonNullableInPackagingMaterialAllocation")]
     public partial class MakeStockMovementTypeNonNullableInPackagingMaterialAllocation : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AlterColumn<int>(
+                name: "StockMovementType",
+                table: "packaging_material_allocations",
+                type: "integer",
+                nullable: false,
+                defaultValue: 0,
+                oldClrType: typeof(int),
+                oldType: "integer",
+                oldNullable: true);
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AlterColumn<int>(
+                name: "StockMovementType",
+                table: "packaging_material_allocations",
+                type: "integer",
+                nullable: true,
+                oldClrType: typeof(int),
+                oldType: "integer");
+        }
     }
 }

@@ -21,5 +21,34 @@ namespace Migrations.SqlServer.Data.Migrations
     [Migration("20250612104113_RemovePackSpecIdAndLevelNumberFromPackSpecMaterial")]
     public partial class RemovePackSpecIdAndLevelNumberFromPackSpecMaterial : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "PackSpecId",
+                table: "pack_spec_materials");
+
+            migrationBuilder.DropColumn(
+                name: "LevelNumber",
+                table: "pack_spec_materials");
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<long>(
+                name: "PackSpecId",
+                table: "pack_spec_materials",
+                type: "bigint",
+                nullable: false,
+                defaultValue: 0L);
+
+            migrationBuilder.AddColumn<int>(
+                name: "LevelNumber",
+                table: "pack_spec_materials",
+                type: "integer",
+                nullable: false,
+                defaultValue: 0);
+        }
     }
 }
