@@ -25,8 +25,8 @@ namespace Migrations.SqlServer.Data.Migrations
                 unicode: false,
                 maxLength: 10,
                 nullable: false,
-                defaultValue: "")
-                .Annotation("Relational:Collation", "SQL_Latin1_General_CP1_CS_AS");
+                defaultValue: "",
+                collation: "SQL_Latin1_General_CP1_CS_AS");
 
             // The column is nullable, so existing results get NULL rather than a made-up colour.
             migrationBuilder.AddColumn<int>(
