@@ -4,7 +4,6 @@
 #pragma warning disable IDE0305 // Simplify collection initialization
 #pragma warning disable SA1117 // Parameters should be on same line or separate lines
 #pragma warning disable CA1861 // Avoid constant arrays as arguments
-#nullable disable
 
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
